@@ -95,30 +95,48 @@ namespace QUAREFEN
         /// </summary>
         public static string[] baudrates = new string[] { "2400" };
         public static string[] timeouts = new string[] { "100", "200", "500", "1000", "2000", "5000", "10000" };
+        /// <summary>
+        /// Indexed by GlobalUnits and GlobalLevel; each level is a factor of 1000.
+        /// </summary>
+        private static string[,] _unitTexts = new string[,] { { "Pa", "kPa", "MPa" }, { "mN", "N", "kN" }, { "mlb", "lb", "klb" }, { "g", "kg", "t" } };
 
         public static string UnitToText(GlobalUnits _unit, GlobalLevel _level)
         {
-            return null;
+            return _unitTexts[(int)_unit, (int)_level];
         }
 
         public static string GetYFormatString(GlobalDecPlaces _dp)
         {
-            return null;
+            return "F" + (int)_dp;
         }
 
         public static int CountChar(string s, char[] search)
         {
-            return 0;
+            Int32 count = 0;
+            foreach (char c in s)
+            {
+                if (Array.IndexOf(search, c) >= 0)
+                    count++;
+            }
+            return count;
         }
 
         public static int getSampleRateSkipValue(GlobalSamplingRate sr)
         {
-            return 0;
+            Int32 skip = (int)sr / (int)RecommendedSamplingRate(Int32.Parse(baudrates[0]));
+            return Math.Max(skip, 1);
         }
 
         public static GlobalSamplingRate RecommendedSamplingRate(Int32 br)
         {
-            return default(GlobalSamplingRate);
+            GlobalSamplingRate rate = GlobalSamplingRate.SRATE_6;
+            foreach (GlobalSamplingRate r in Enum.GetValues(typeof(GlobalSamplingRate)))
+            {
+                // a record is cSatzLen bytes of 10 bits each on the line (start, 8 data, stop)
+                if ((int)r * cSatzLen * 10 <= br)
+                    rate = r;
+            }
+            return rate;
         }
 	}
 }
