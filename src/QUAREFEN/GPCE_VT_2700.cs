@@ -81,14 +81,11 @@ namespace QUAREFEN
 
         /// <summary>
         /// These arrays are public static and not readonly, so changing an element alters every
-        /// later use. Pre_1 is two confirm tokens; Pre_2 is confirm, three downs, confirm.
+        /// later use.
         /// </summary>
-        public static byte[] _tokens_Pre_1 = new byte[] { (byte)0x59, (byte)0x59 };
-        public static byte[] _tokens_Pre_2 = new byte[] { (byte)0x59, (byte)0x44, (byte)0x44, (byte)0x44, (byte)0x59 };
-        /// <summary>
-        /// Confirm followed by return.
-        /// </summary>
-        public static byte[] _tokens_Post = new byte[] { (byte)0x59, (byte)0x45 };
+        public static byte[] _tokens_Pre_1 = new byte[] { cTokenConfirm, cTokenConfirm };
+        public static byte[] _tokens_Pre_2 = new byte[] { cTokenConfirm, cTokenDown, cTokenDown, cTokenDown, cTokenConfirm };
+        public static byte[] _tokens_Post = new byte[] { cTokenConfirm, cTokenReturn };
 
         /// <summary>
         /// Only 2400 is offered, and entries are strings that need parsing.
